@@ -77,8 +77,6 @@ namespace PELTANIX.VUE.Scheduler.Types
                     FullFtpURL = "FTP://" + FullFtpURL;
                 }
 
-                FullFtpURL = _FtpAddress;
-
                 return FullFtpURL;
             }
         }

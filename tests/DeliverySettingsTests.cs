@@ -43,4 +43,35 @@ public class DeliverySettingsTests
         Assert.Equal("/reports/<daily> & weekly", read.PathName);
         Assert.Null(read.FullFileName);
     }
+
+    [Fact]
+    public void FtpRoundTripsThroughItsXml()
+    {
+        FTP ftp = new FTP();
+        ftp.FtpAddress = "files.example.net";
+        ftp.FtpPassWord = "p&ss<word";
+        ftp.FtpUserName = "reports";
+        ftp.FtpFolder = "out/daily";
+
+        FTP read = ftp.ReadFTPtypeXMl(ftp.ConvertFTPXml(ftp));
+
+        Assert.Equal("files.example.net", read.FtpAddress);
+        Assert.Equal("p&ss<word", read.FtpPassWord);
+        Assert.Equal("reports", read.FtpUserName);
+        Assert.Equal("out/daily", read.FtpFolder);
+    }
+
+    [Theory]
+    [InlineData("files.example.net", "reports/out", "FTP://files.example.net/reports/out")]
+    [InlineData("files.example.net/", "reports/out", "FTP://files.example.net/reports/out")]
+    [InlineData("ftp://files.example.net", "reports", "ftp://files.example.net/reports")]
+    [InlineData("files.example.net", " / ", "FTP://files.example.net")]
+    public void FtpUrlJoinsAddressAndFolderUnderOnePrefix(string address, string folder, string expected)
+    {
+        FTP ftp = new FTP();
+        ftp.FtpAddress = address;
+        ftp.FtpFolder = folder;
+
+        Assert.Equal(expected, ftp.FtpURL);
+    }
 }
