@@ -28,7 +28,7 @@ namespace PELTANIX.VUE.Scheduler.Types
 
                 // Precedence is row, then column, then data; with no flag set it falls back to a
                 // row field.
-                _fieldType = (XlPivotFieldOrientation)(IsRowField == true ? Convert.ToInt32(XlPivotFieldOrientation.xlRowField) : IsColumnField == true ? Convert.ToInt32(XlPivotFieldOrientation.xlColumnField) : IsDataField == true ? Convert.ToInt32(XlPivotFieldOrientation.xlDataField) : Convert.ToInt32(XlPivotFieldOrientation.xlRowField));
+                _fieldType = IsRowField ? XlPivotFieldOrientation.xlRowField : IsColumnField ? XlPivotFieldOrientation.xlColumnField : IsDataField ? XlPivotFieldOrientation.xlDataField : XlPivotFieldOrientation.xlRowField;
                 return _fieldType;
             }
         }
