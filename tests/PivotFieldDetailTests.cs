@@ -17,18 +17,18 @@ public class PivotFieldDetailTests
     }
 
     [Theory]
-    [InlineData("Sum", -4157)]
-    [InlineData("Av", -4106)]
-    [InlineData("Count", -4112)]
-    [InlineData("Max", -4136)]
-    [InlineData("Min", -4139)]
-    [InlineData("Product", -4149)]
-    [InlineData("Median", 0)]
-    public void DataFieldFunctionIsChosenByName(string name, int expected)
+    [InlineData("Sum", "xlSum")]
+    [InlineData("Av", "xlAverage")]
+    [InlineData("Count", "xlCount")]
+    [InlineData("Max", "xlMax")]
+    [InlineData("Min", "xlMin")]
+    [InlineData("Product", "xlProduct")]
+    [InlineData("Median", "0")]
+    public void DataFieldFunctionIsChosenByName(string name, string expected)
     {
         dynamic field = new PivotFieldDetail { IsDataField = true, FunctionTypeName = name };
 
-        Assert.Equal(expected, (int)field.FunctionType);
+        Assert.Equal(expected, field.FunctionType.ToString());
     }
 
     [Fact]
@@ -50,6 +50,6 @@ public class PivotFieldDetailTests
         Assert.Equal("Total", copy.DisplayText);
         Assert.Equal(7, copy.PivotDetailID);
         Assert.Equal("xlDataField", copy.FieldType.ToString());
-        Assert.Equal(-4136, (int)copy.FunctionType);
+        Assert.Equal("xlMax", copy.FunctionType.ToString());
     }
 }
